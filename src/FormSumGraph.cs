@@ -151,6 +151,7 @@ namespace myresources
 
             enableMaxLines();
             addLineColorsEvent();
+            createToolsMenu();
 
             #endregion
         }
