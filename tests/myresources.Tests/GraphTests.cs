@@ -86,11 +86,13 @@ namespace myresources.Tests
             {
                 App.Get<PictureBox>(settings, "pbCpuColor").BackColor = Color.Red;
                 App.Get<NumericUpDown>(settings, "nudSizeY").Value = 200;
+                App.Get<TextBox>(settings, "tbFolder").Text = "/tmp";
                 App.Get<Button>(settings, "btnOk").PerformClick();
             });
             App.WaitFor(() => dialog.IsCompleted);
             Assert.Equal(200, Elements.fgSizeY);
             Assert.Equal("FFFF0000", Elements.graphColorList[1]);
+            Assert.Equal("/tmp", Elements.sumGraphFolder);
             Assert.Equal(Color.Red.ToArgb(), app.Ui(() => ((Chart)graphs[1].Tag).Series[0].Color.ToArgb()));
             app.Call("verticalCtxMenu_Click", null, EventArgs.Empty);
             Assert.Equal(400, app.Ui(() => graphs[2].Top));
