@@ -34,8 +34,11 @@ namespace myresources
                 ApplicationBase = folder,
                 ConfigurationFile = Path.Combine(folder, "myresources.exe.config")
             };
-            AppDomain domain = AppDomain.CreateDomain("myresources", null, setup);
-            int exitCode = domain.ExecuteAssembly(Path.Combine(folder, "myresources.exe"), args);
+            // Mono names the user settings' folder after the domain: a direct start's domain (as
+            // Restart makes) bears the file name, so this one does too and both share one file.
+            string program = Path.Combine(folder, "myresources.exe");
+            AppDomain domain = AppDomain.CreateDomain(Path.GetFileName(program), null, setup);
+            int exitCode = domain.ExecuteAssembly(program, args);
             refresh.Dispose();
             return exitCode;
         }
