@@ -353,7 +353,7 @@ namespace myresources
             // value of 0 is drawn as 1, to match the rule that -1 alone means no data.
             int result = 1;
             if (maxValue > 0)
-                result = currentValue * 100 / maxValue;
+                result = (int)((long)currentValue * 100 / maxValue);
             if (result > 99) result = 99;
             if (result == 0) result = 1;
             return result;

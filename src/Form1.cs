@@ -838,7 +838,10 @@ namespace myresources
             // background. Example: white FFFFFFFF gives black FF000000.
             var borderColor = Color.FromArgb(this.BackColor.ToArgb() ^ 0xffffff);
             // Width - 1 and Height - 1 keep the one-pixel outline inside the client area.
-            e.Graphics.DrawRectangle(new Pen(borderColor, 1), 0, 0, this.Width - 1, this.Height - 1);
+            using (Pen pen = new Pen(borderColor, 1))
+            {
+                e.Graphics.DrawRectangle(pen, 0, 0, this.Width - 1, this.Height - 1);
+            }
         }
 
         private void IconColorsCtxMenu_Click(object sender, EventArgs e)
@@ -1246,12 +1249,14 @@ namespace myresources
             {
                 return;
             }
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher
-                    ("Select * From Win32_Process Where ParentProcessID=" + pid);
-            ManagementObjectCollection moc = searcher.Get();
-            foreach (ManagementObject mo in moc)
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher
+                    ("Select * From Win32_Process Where ParentProcessID=" + pid))
+            using (ManagementObjectCollection moc = searcher.Get())
             {
-                KillProcessAndChildren(Convert.ToInt32(mo["ProcessID"]));
+                foreach (ManagementObject mo in moc)
+                {
+                    KillProcessAndChildren(Convert.ToInt32(mo["ProcessID"]));
+                }
             }
             try
             {
@@ -1265,7 +1270,7 @@ namespace myresources
 
         private void restartCtxMenu_Click(object sender, EventArgs e)
         {
-            Application.Restart();
+            restart();
         }
 
         private void othersCtxMenu_DropDownOpening(object sender, EventArgs e)

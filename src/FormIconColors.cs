@@ -129,7 +129,12 @@ namespace myresources
 			Color backColor = Color.FromArgb(Convert.ToInt32(iconArgbHexList[index], 16));
 			Color color = Color.FromArgb(Convert.ToInt32(frameArgbHexList[index], 16));
 			Color backColor2 = Color.FromArgb(Convert.ToInt32(fontArgbHexList[index], 16));
-			pboxArray[index].Image = CharIcon.getCharIcon('F', Elements.iconFont, backColor2, backColor, 32, color, 2, 4, -2).ToBitmap();
+			Image oldImage = pboxArray[index].Image;
+			using (Icon icon = CharIcon.getCharIcon('F', Elements.iconFont, backColor2, backColor, 32, color, 2, 4, -2))
+			{
+				pboxArray[index].Image = icon.ToBitmap();
+			}
+			oldImage?.Dispose();
 		}
 
 		private void allPboxInit()

@@ -104,7 +104,7 @@ namespace myresources
                         pStruct.Path = getPath(process);
                         // Executables under the Windows directory count as system programs and are
                         // not listed.
-                        if (pStruct.Path.StartsWith(windir)) continue;
+                        if (pStruct.Path.StartsWith(windir, StringComparison.OrdinalIgnoreCase)) continue;
 
                         // An empty path means the path query failed, so the process name and the
                         // gray arrow stand in for the product name and icon.
@@ -193,7 +193,10 @@ namespace myresources
             
             try
             {
-                returnImage = System.Drawing.Icon.ExtractAssociatedIcon(path).ToBitmap();
+                using (Icon icon = System.Drawing.Icon.ExtractAssociatedIcon(path))
+                {
+                    returnImage = icon.ToBitmap();
+                }
                 if (returnImage == null)
                 {
                     returnImage = myresources.Properties.Resources.gray_arrow;

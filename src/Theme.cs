@@ -399,11 +399,14 @@ namespace myresources
                 e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                 var rect = new Rectangle(e.ImageRectangle.Location, e.ImageRectangle.Size);
                 rect.Inflate(-2, -3);
-                e.Graphics.DrawLines(new Pen(Color.White, 2f), new Point[] {
-                    new Point(rect.Left, rect.Bottom - rect.Height/2),
-                    new Point(rect.Left+ rect.Width/3, rect.Bottom),
-                    new Point(rect.Right, rect.Top)
-                });
+                using (Pen pen = new Pen(Color.White, 2f))
+                {
+                    e.Graphics.DrawLines(pen, new Point[] {
+                        new Point(rect.Left, rect.Bottom - rect.Height/2),
+                        new Point(rect.Left+ rect.Width/3, rect.Bottom),
+                        new Point(rect.Right, rect.Top)
+                    });
+                }
             }
         }
 

@@ -22,11 +22,15 @@ namespace myresources
             {
                 using (Graphics g = Graphics.FromImage(bmp))
                 {
-                    g.FillRectangle(
-                    new SolidBrush(iconColor), 0, 0, iconSize, iconSize);
-                    g.DrawString(chr.ToString(), f,
-                    new SolidBrush(fontColor),
-                    xOffset, yOffset);
+                    using (SolidBrush iconBrush = new SolidBrush(iconColor))
+                    using (SolidBrush fontBrush = new SolidBrush(fontColor))
+                    {
+                        g.FillRectangle(
+                        iconBrush, 0, 0, iconSize, iconSize);
+                        g.DrawString(chr.ToString(), f,
+                        fontBrush,
+                        xOffset, yOffset);
+                    }
 
                     using (Pen pen = new Pen(frameColor))
                     {
@@ -73,6 +77,7 @@ namespace myresources
                     A = false;
                 }
             }
+            sk1.Close();
             return A;
         }
         public static void setAutostartRegistry(bool isAutostart)
@@ -88,6 +93,7 @@ namespace myresources
             {
                 sk2.DeleteValue(Application.ProductName,false);
             }
+            sk2.Close();
         }
     }
 

@@ -8,7 +8,7 @@ using System.Text.RegularExpressions;
 
 namespace System.Management
 {
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private static readonly Regex processQuery = new Regex(
             @"^\s*select\s+\*\s+from\s+Win32_Process(\s+where\s+(?<property>\w+)\s*=\s*(?<value>\d+))?\s*$",
@@ -45,9 +45,11 @@ namespace System.Management
             }
             return new ManagementObjectCollection(found);
         }
+
+        public void Dispose() { }
     }
 
-    public class ManagementObjectCollection : IEnumerable<ManagementObject>
+    public class ManagementObjectCollection : IEnumerable<ManagementObject>, IDisposable
     {
         private readonly List<ManagementObject> objects;
 
@@ -59,6 +61,8 @@ namespace System.Management
         public IEnumerator<ManagementObject> GetEnumerator() { return objects.GetEnumerator(); }
 
         IEnumerator IEnumerable.GetEnumerator() { return objects.GetEnumerator(); }
+
+        public void Dispose() { }
     }
 
     public class ManagementObject

@@ -121,6 +121,10 @@ namespace myresources.Tests
             Assert.Equal(0, app.Ui(() => chart.Series[7].Points.Count));
             Assert.Equal(Elements.downUpFormat(Elements.netMaxValue), label(100, "MyAxisY"));
             Assert.Equal(Math.Max(1000, Elements.downloadSpeedList.Max()), Elements.netMaxValue);
+            app.Ui(() => { for (int i = 0; i < Elements.downloadSpeedList.Count; i++) Elements.downloadSpeedList[i] = 30000000; });
+            App.WaitFor(() => app.Ui(() => Elements.netMaxValue) == 30000000);
+            Assert.True(app.Ui(() => chart.Series[6].Points.All(p => p.YValues[0] == -1 || p.YValues[0] >= 1)));
+            app.Ui(() => { for (int i = 0; i < Elements.downloadSpeedList.Count; i++) Elements.downloadSpeedList[i] = 0; });
 
             app.Ui(() => App.Invoke(sumGraph, "networkMenu_DropDownItemClicked", null, new ToolStripItemClickedEventArgs(get<ToolStripMenuItem>("noneMenu"))));
             Assert.Equal(0, app.Ui(() => chart.Series[6].Points.Count));
