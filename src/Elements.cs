@@ -179,7 +179,9 @@ namespace myresources
             // the levelCount icons. For example, 100 becomes 99 and picks level 9.
             nfIcon.Icon = iconSetList[index][calculatedValue / 10];
             nfIcon.Text = iconTextArray[index] + ": " + value + "%";
+            Image oldImage = pbList[index].Image;
             pbList[index].Image = nfIcon.Icon.ToBitmap();
+            oldImage?.Dispose();
 
             // A point is added to the live graph only on every second call. It plots the average
             // of this object's last secPufferItemCount samples, not just the latest value.
