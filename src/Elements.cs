@@ -113,7 +113,7 @@ namespace myresources
             chart1.ChartAreas[0].AxisX.Minimum = 1;
             chart1.ChartAreas[0].AxisY.LabelStyle.Format = "MyAxisY";
             chart1.ChartAreas[0].AxisX.LabelStyle.Format = "MyAxisX";
-            chart1.ChartAreas[0].Position = new ElementPosition(0, 0, 98, 100);
+            chart1.ChartAreas[0].Position = new ElementPosition(0, 0, graphMaxWidth, 100);
 
             // The chart is prefilled with zeros so that getValue's add-then-remove keeps a fixed
             // width from the start.
@@ -490,7 +490,7 @@ namespace myresources
         public static Font getIconFont()
         {
             return new Font("Segoe UI",
-                 24,
+                 fontSize,
                  System.Drawing.FontStyle.Bold,
                  GraphicsUnit.Pixel);
         }

@@ -87,7 +87,7 @@ namespace myresources
             int wposX = Properties.Settings.Default.posX;
             int wposY = Properties.Settings.Default.posY;
             // -17 for both coordinates marks no saved position, so Windows picks the location.
-            if (wposX == -17 && wposY == wposX)
+            if (wposX == Elements.firstPos && wposY == wposX)
             {
                 this.StartPosition = FormStartPosition.WindowsDefaultLocation;
             }
@@ -144,7 +144,7 @@ namespace myresources
                 FormGraph formGraph = new FormGraph();
                 formGraph.Size = new Size(Elements.formgraphSizeX[index], Elements.formgraphSizeY[index]);
                 // True only when X is -17 and Y equals X, the same no-position marker.
-                if (Elements.formgraphPosX[index] == -17 && Elements.formgraphPosX[index] == Elements.formgraphPosY[index])
+                if (Elements.formgraphPosX[index] == Elements.firstPos && Elements.formgraphPosX[index] == Elements.formgraphPosY[index])
                 {
                     formGraph.StartPosition = FormStartPosition.WindowsDefaultLocation;
                 }
@@ -257,7 +257,7 @@ namespace myresources
             for (int index = 0; index < Elements.objectCount; ++index)
             {
                 // Each counter's buffer starts with ten entries, holding 0 to 9.
-                for (int j = 0; j < 10; ++j)
+                for (int j = 0; j < Elements.secPufferItemCount; ++j)
                 {
                     Elements.secPuffer[index].Add(j);
                 }
@@ -279,7 +279,7 @@ namespace myresources
             for (int i = 0; i < Elements.objectCount; ++i)
             {
                 // 60 + 1 slots per counter for the minutely and hourly lists.
-                for (int j = 0; j < 60 + 1; ++j)
+                for (int j = 0; j < Elements.minutelyItemCount; ++j)
                 {
                     Elements.minutelyAverageList[i].Add(0);
                     Elements.minutelyMaximumList[i].Add(0);
@@ -290,14 +290,14 @@ namespace myresources
             for (int i = 0; i < Elements.objectCount; ++i)
             {
                 // 24 + 1 slots per counter for the daily lists.
-                for (int j = 0; j < 24 + 1; ++j)
+                for (int j = 0; j < Elements.dailyItemCount; ++j)
                 {
                     Elements.dailyAverageList[i].Add(0);
                     Elements.dailyMaximumList[i].Add(0);
                 }
             }
 
-            for (int j = 0; j < 60 + 1; ++j)
+            for (int j = 0; j < Elements.minutelyItemCount; ++j)
             {
                 Elements.downloadSpeedList.Add(0);
                 Elements.uploadSpeedList.Add(0);
@@ -355,7 +355,7 @@ namespace myresources
             // The colours setting holds ten triplets (icon, frame, font). Any other count, as on
             // first run or after a reset, switches all four groups to defaults together, so saved
             // lists are read only when they were written as a set.
-            int maxMemoryObject = 10 * 3;
+            int maxMemoryObject = Elements.levelCount * Elements.iconColorCount;
             if (Properties.Settings.Default.colors.Count != maxMemoryObject)
             {
                 setDefaultColors();
@@ -397,8 +397,8 @@ namespace myresources
         {
             for (int i = 0; i < Elements.objectCount; ++i)
             {
-                Elements.formgraphPosX.Add(-17);
-                Elements.formgraphPosY.Add(-17);
+                Elements.formgraphPosX.Add(Elements.firstPos);
+                Elements.formgraphPosY.Add(Elements.firstPos);
                 Elements.formgraphSizeX.Add(Elements.fgSizeX);
                 Elements.formgraphSizeY.Add(Elements.fgSizeY);
             }
@@ -481,7 +481,7 @@ namespace myresources
  "FFFFFFFF",
  "FFFFFFFF",
  "FFFFFFFF" };
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < Elements.levelCount; i++)
             {
                 Elements.iconArgbHexList.Add(bgColorHex[i]);
                 Elements.frameArgbHexList.Add(fmColorHex[i]);
@@ -493,7 +493,7 @@ namespace myresources
         {
             // Reads triplets in the same icon, frame, font order that Form1_FormClosing writes
             // them.
-            for (int i = 0; i < Properties.Settings.Default.colors.Count; i += 3)
+            for (int i = 0; i < Properties.Settings.Default.colors.Count; i += Elements.iconColorCount)
             {
                 Elements.iconArgbHexList.Add(Properties.Settings.Default.colors[i + 0]);
                 Elements.frameArgbHexList.Add(Properties.Settings.Default.colors[i + 1]);
@@ -521,7 +521,7 @@ namespace myresources
                 Properties.Settings.Default.colors.Clear();
                 // Writes exactly ten of each colour, so the three colour lists must hold at least
                 // ten entries.
-                for (int index = 0; index < 10; ++index)
+                for (int index = 0; index < Elements.levelCount; ++index)
                 {
                     Properties.Settings.Default.colors.Add(Elements.iconArgbHexList[index]);
                     Properties.Settings.Default.colors.Add(Elements.frameArgbHexList[index]);
@@ -727,16 +727,14 @@ namespace myresources
             }
             else if (e.ClickedItem.Name == panelCtxMenu.Name)
             {
-                // Slots 3 and 4 match the panel and tray-icon entries of visibleList only while
-                // there are three counters.
-                index = 3;
+                index = Elements.objectCount;
                 Elements.visibleList[index] = !Elements.visibleList[index];
                 this.Visible = Elements.visibleList[index];
                 return;
             }
             else if (e.ClickedItem.Name == allInOneCtxMenu.Name)
             {
-                index = 4;
+                index = Elements.objectCount + 1;
                 Elements.visibleList[index] = !Elements.visibleList[index];
                 nfAllinone.Visible = Elements.visibleList[index];
                 return;
@@ -1019,7 +1017,7 @@ namespace myresources
                     Size = new Size(Elements.formSumgSizeX, Elements.formSumgSizeY)
                 };
                 // Same -17 marker for the sum graph window.
-                if (Elements.formSumgPosX == -17 && Elements.formSumgPosX == Elements.formSumgPosY)
+                if (Elements.formSumgPosX == Elements.firstPos && Elements.formSumgPosX == Elements.formSumgPosY)
                 {
                     nwf.StartPosition = FormStartPosition.WindowsDefaultLocation;
                 }
@@ -1099,7 +1097,7 @@ namespace myresources
                     Size = new Size(Elements.formNetgSizeX, Elements.formNetgSizeY)
                 };
                 // Same -17 marker for the net graph window.
-                if (Elements.formNetgPosX == -17 && Elements.formNetgPosX == Elements.formNetgPosY)
+                if (Elements.formNetgPosX == Elements.firstPos && Elements.formNetgPosX == Elements.formNetgPosY)
                 {
                     nwf.StartPosition = FormStartPosition.WindowsDefaultLocation;
                 }
@@ -1205,7 +1203,7 @@ namespace myresources
         {
             // "Empty" is the placeholder item that Kill.killAddEmpty puts in the submenu; clicking
             // it does nothing.
-            if (e.ClickedItem.Text == "Empty")
+            if (e.ClickedItem.Text == Kill.emptyText)
             {
                 return;
             }

@@ -16,11 +16,11 @@ namespace myresources
 
 		private Font f = Elements.iconFont;
 
-		private RadioButton[] rbuttonArray = new RadioButton[10];
+		private RadioButton[] rbuttonArray = new RadioButton[Elements.levelCount];
 
-		private PictureBox[] pboxArray = new PictureBox[10];
+		private PictureBox[] pboxArray = new PictureBox[Elements.levelCount];
 
-		private PictureBox[] pboxLineArray = new PictureBox[10];
+		private PictureBox[] pboxLineArray = new PictureBox[Elements.levelCount];
 
 		public FormIconColors()
 		{
@@ -130,7 +130,7 @@ namespace myresources
 			Color color = Color.FromArgb(Convert.ToInt32(frameArgbHexList[index], 16));
 			Color backColor2 = Color.FromArgb(Convert.ToInt32(fontArgbHexList[index], 16));
 			Image oldImage = pboxArray[index].Image;
-			using (Icon icon = CharIcon.getCharIcon('F', Elements.iconFont, backColor2, backColor, 32, color, 2, 4, -2))
+			using (Icon icon = CharIcon.getCharIcon('F', Elements.iconFont, backColor2, backColor, Elements.iconSize, color, 2, 4, -2))
 			{
 				pboxArray[index].Image = icon.ToBitmap();
 			}
@@ -147,7 +147,7 @@ namespace myresources
 
 		private void copyLists()
 		{
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < Elements.levelCount; i++)
 			{
 				iconArgbHexList.Add(Elements.iconArgbHexList[i]);
 				frameArgbHexList.Add(Elements.frameArgbHexList[i]);
@@ -157,7 +157,7 @@ namespace myresources
 
 		private void rbuttonText()
 		{
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < Elements.levelCount; i++)
 			{
 				rbuttonArray[i].Text = " " + i;
 			}
@@ -170,7 +170,7 @@ namespace myresources
 				if (control is PictureBox)
 				{
 					PictureBox pictureBox = (PictureBox)control;
-					for (int i = 0; i < 10; i++)
+					for (int i = 0; i < Elements.levelCount; i++)
 					{
 						// Bars are matched by "10".."19" in the control name and previews by
 						// "00".."09", so these controls must keep those name suffixes.
@@ -194,7 +194,7 @@ namespace myresources
 				if (control is RadioButton)
 				{
 					RadioButton radioButton = (RadioButton)control;
-					for (int i = 0; i < 10; i++)
+					for (int i = 0; i < Elements.levelCount; i++)
 					{
 						// Each radio button name must hold exactly one digit, which is its level.
 						if (radioButton.Name.Contains(i.ToString()))
@@ -303,7 +303,7 @@ namespace myresources
 		private void makeNewIcons()
 		{
 			// Edits stay in the local copies until Apply or OK, so Cancel discards them.
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < Elements.levelCount; i++)
 			{
 				Elements.iconArgbHexList[i] = iconArgbHexList[i];
 				Elements.frameArgbHexList[i] = frameArgbHexList[i];

@@ -45,7 +45,7 @@ namespace myresources
             setTheme();
 
             #region Initialize chart
-            chart1.ChartAreas[0].Position = new ElementPosition(0f, 0f, 98f, 100f);
+            chart1.ChartAreas[0].Position = new ElementPosition(0f, 0f, Elements.graphMaxWidth, 100f);
 
             // Initialize Legend values.
             chart1.Legends[0].BorderWidth = 5;
@@ -80,7 +80,7 @@ namespace myresources
             // currentGraphType must be set before the chart paints, because chart1_FormatNumber
             // reads it for every X label.
             Elements.currentGraphType = graphTypeEnum.minute;
-            chart1.ChartAreas[0].AxisX.Maximum = 61;
+            chart1.ChartAreas[0].AxisX.Maximum = Elements.minutelyItemCount;
 
             // Series layout, with c = objectCount: 0..c-1 are the current lines and c..2c-1 the
             // peak lines. Index d = sumGraphName.Count() is the download line and d+1 the upload
@@ -285,7 +285,7 @@ namespace myresources
             deleteAllGraph();
             Text = Application.ProductName + " - Minute Graph";
             Elements.currentGraphType = graphTypeEnum.minute;
-            chart1.ChartAreas[0].AxisX.Maximum = 61;
+            chart1.ChartAreas[0].AxisX.Maximum = Elements.minutelyItemCount;
             // Network lines exist only in the minute view, and only when download counters were
             // found. isNetworkEnabled mirrors this state for the Y-axis labels.
             networkMenu.Enabled = Elements.netCounterDownload.Count > 0;
@@ -299,7 +299,7 @@ namespace myresources
             deleteAllGraph();
             Text = Application.ProductName + " - Hour Graph";
             Elements.currentGraphType = graphTypeEnum.hour;
-            chart1.ChartAreas[0].AxisX.Maximum = 61;
+            chart1.ChartAreas[0].AxisX.Maximum = Elements.hourlyItemCount;
             // The hour and day views never show network lines. viewLegend below hides their legend
             // entries.
             networkMenu.Enabled = false;
@@ -313,7 +313,7 @@ namespace myresources
             deleteAllGraph();
             Text = Application.ProductName + " - Day Graph";
             Elements.currentGraphType = graphTypeEnum.day;
-            chart1.ChartAreas[0].AxisX.Maximum = 25;
+            chart1.ChartAreas[0].AxisX.Maximum = Elements.dailyItemCount;
             networkMenu.Enabled = false;
             Elements.isNetworkEnabled = networkMenu.Enabled;
             viewLegend();
@@ -340,33 +340,33 @@ namespace myresources
                     switch (Elements.currentGraphType)
                     {
                         case graphTypeEnum.minute:
-                            if (e.Value == 61)
+                            if (e.Value == Elements.minutelyItemCount)
                             {
                                 e.LocalizedValue = "Now";
                             }
                             else
                             {
-                                e.LocalizedValue = "-" + (61 - e.Value).ToString() + "s";
+                                e.LocalizedValue = "-" + (Elements.minutelyItemCount - e.Value).ToString() + "s";
                             }
                             break;
                         case graphTypeEnum.hour:
-                            if (e.Value == 61)
+                            if (e.Value == Elements.hourlyItemCount)
                             {
                                 e.LocalizedValue = "Now";
                             }
                             else
                             {
-                                e.LocalizedValue = "-" + (61 - e.Value).ToString() + "m";
+                                e.LocalizedValue = "-" + (Elements.hourlyItemCount - e.Value).ToString() + "m";
                             }
                             break;
                         case graphTypeEnum.day:
-                            if (e.Value == 25)
+                            if (e.Value == Elements.dailyItemCount)
                             {
                                 e.LocalizedValue = "Now";
                             }
                             else
                             {
-                                e.LocalizedValue = "-" + (25 - e.Value).ToString() + "h";
+                                e.LocalizedValue = "-" + (Elements.dailyItemCount - e.Value).ToString() + "h";
                             }
                             break;
                     }
