@@ -420,20 +420,20 @@ namespace myresources
         }
         /********************/
         private bool addDataToList(List<List<int>> prevAverageList, List<List<int>> prevMaxList,
-            List<List<int>> currenAveragetList, List<List<int>> currenMaxtList,
+            List<List<int>> currentAverageList, List<List<int>> currentMaxList,
             ref int itemCounter)
         {
             bool isNextItem = false;
             // The length of the first target list sets the wrap point for every object, so all the
             // lists at one level must be the same length.
-            int maxCount = currenAveragetList[0].Count;
+            int maxCount = currentAverageList[0].Count;
             for(int i = 0; i < objectCount; i++) 
             {
                 // The cast to int truncates the average, so 45.9 is stored as 45.
-                currenAveragetList[i].Add((int)prevAverageList[i].Average());
-                currenAveragetList[i].RemoveAt(0);
-                currenMaxtList[i].Add(prevMaxList[i].Max());
-                currenMaxtList[i].RemoveAt(0);
+                currentAverageList[i].Add((int)prevAverageList[i].Average());
+                currentAverageList[i].RemoveAt(0);
+                currentMaxList[i].Add(prevMaxList[i].Max());
+                currentMaxList[i].RemoveAt(0);
             }
             itemCounter++;
             // The level wraps after maxCount - 1 additions. With 61 minutely items, that is every
@@ -587,7 +587,7 @@ namespace myresources
         public static int formNetgPosY = Properties.Settings.Default.formNetgPosY;
         /*****************************/
 
-        public static void setSumHraphColors()
+        public static void setSumGraphColors()
         {
             for(int i = 0; i < objectCount; i++)
             {

@@ -177,23 +177,23 @@ namespace myresources
         {
             try
             {
-                ProcessPriorityClass temp = ProcessPriorityClass.Normal;
+                ProcessPriorityClass priority = ProcessPriorityClass.Normal;
                 // The setting holds the raw ProcessPriorityClass value: 0x80 is High and 0x8000 is
                 // AboveNormal. Anything else means Normal, and then the priority is left
                 // untouched.
                 if (Properties.Settings.Default.startPriority == 0x80)
                 {
-                    temp = ProcessPriorityClass.High;
+                    priority = ProcessPriorityClass.High;
                 }
                 else if (Properties.Settings.Default.startPriority == 0x8000)
                 {
-                    temp = ProcessPriorityClass.AboveNormal;
+                    priority = ProcessPriorityClass.AboveNormal;
                 }
-                if (temp == ProcessPriorityClass.Normal)
+                if (priority == ProcessPriorityClass.Normal)
                 {
                     return;
                 }
-                Process.GetCurrentProcess().PriorityClass = temp;
+                Process.GetCurrentProcess().PriorityClass = priority;
             }
             catch { }
         }
@@ -320,7 +320,7 @@ namespace myresources
         }
         private void initPerfCounters()
         {
-            getAvailableRAM();
+            getTotalRAM();
             InitialiseCPUCounter();
             initDiskCounter();
             InitializeRAMCounter();
@@ -334,7 +334,7 @@ namespace myresources
         {
             Elements.diskCounter = new PerformanceCounter("PhysicalDisk", "% Disk Time", "_Total");
         }
-        public void getAvailableRAM()
+        public void getTotalRAM()
         {
             ComputerInfo CI = new ComputerInfo();
             // TotalPhysicalMemory is in bytes, and two divisions by 1024 give MB. Example:
@@ -949,7 +949,7 @@ namespace myresources
                 {
                     if (Elements.isSumGraph())
                     {
-                        Elements.setSumHraphColors();
+                        Elements.setSumGraphColors();
                     }
                 }
                 catch { }
@@ -1210,10 +1210,10 @@ namespace myresources
             // The menu is closed first so the confirmation box is not hidden behind it.
             this.contextMenuStrip1.Close();
 
-            var x = (Kill.ProcessStruct)e.ClickedItem.Tag;
+            var processStruct = (Kill.ProcessStruct)e.ClickedItem.Tag;
 
             {
-                if (MessageBox.Show(this, "Are you sure?", Application.ProductName + " - Kill: " + x.appName,
+                if (MessageBox.Show(this, "Are you sure?", Application.ProductName + " - Kill: " + processStruct.appName,
      MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3)
      != DialogResult.Yes)
                 {
@@ -1225,7 +1225,7 @@ namespace myresources
             {
                 // Every process with the chosen name is killed along with its children, not only
                 // the one picked.
-                foreach (Process p in Process.GetProcessesByName(x.process.ProcessName))
+                foreach (Process p in Process.GetProcessesByName(processStruct.process.ProcessName))
                 {
                     KillProcessAndChildren(p.Id);
                 }

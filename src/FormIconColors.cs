@@ -113,24 +113,24 @@ namespace myresources
 				string text = "Level " + j + Environment.NewLine;
 				// Level j covers j*10 to j*10+9 %, so level 3 is "30 - 39%". The last level is
 				// widened to end at 100.
-				int num = checked((j + 1) * 10 - 1);
+				int lastPercent = checked((j + 1) * 10 - 1);
 				if (j == 9)
 				{
-					num = 100;
+					lastPercent = 100;
 				}
-				string text2 = text + checked(j * 10) + " - " + num + "%";
-				toolTip1.SetToolTip(pboxArray[j], text2);
-				toolTip1.SetToolTip(rbuttonArray[j], text2);
+				string tooltip = text + checked(j * 10) + " - " + lastPercent + "%";
+				toolTip1.SetToolTip(pboxArray[j], tooltip);
+				toolTip1.SetToolTip(rbuttonArray[j], tooltip);
 			}
 		}
 
 		private void pboxActual(int index)
 		{
-			Color backColor = Color.FromArgb(Convert.ToInt32(iconArgbHexList[index], 16));
-			Color color = Color.FromArgb(Convert.ToInt32(frameArgbHexList[index], 16));
-			Color backColor2 = Color.FromArgb(Convert.ToInt32(fontArgbHexList[index], 16));
+			Color iconColor = Color.FromArgb(Convert.ToInt32(iconArgbHexList[index], 16));
+			Color frameColor = Color.FromArgb(Convert.ToInt32(frameArgbHexList[index], 16));
+			Color fontColor = Color.FromArgb(Convert.ToInt32(fontArgbHexList[index], 16));
 			Image oldImage = pboxArray[index].Image;
-			using (Icon icon = CharIcon.getCharIcon('F', Elements.iconFont, backColor2, backColor, Elements.iconSize, color, 2, 4, -2))
+			using (Icon icon = CharIcon.getCharIcon('F', Elements.iconFont, fontColor, iconColor, Elements.iconSize, frameColor, 2, 4, -2))
 			{
 				pboxArray[index].Image = icon.ToBitmap();
 			}

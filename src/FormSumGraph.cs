@@ -74,7 +74,7 @@ namespace myresources
                 series.IsVisibleInLegend = false;
             }
 
-            Elements.setSumHraphColors();
+            Elements.setSumGraphColors();
 
             Text = Application.ProductName + " - Minute Graph";
             // currentGraphType must be set before the chart paints, because chart1_FormatNumber

@@ -59,12 +59,12 @@ namespace myresources
         /// </summary>
         public static void setFontSize(Control control)
         {
-            foreach (Control childCotrol in control.Controls)
+            foreach (Control childControl in control.Controls)
             {
-                childCotrol.Font = getFont(childCotrol);
-                if (childCotrol.Controls.Count > 0)
+                childControl.Font = getFont(childControl);
+                if (childControl.Controls.Count > 0)
                 {
-                    setFontSize(childCotrol);
+                    setFontSize(childControl);
                 }
             }
         }
@@ -139,12 +139,12 @@ namespace myresources
         public static void setAllControls(Control control)
         {
             
-            foreach (Control childCotrol in control.Controls)
+            foreach (Control childControl in control.Controls)
             {
-                setControl(childCotrol);
-                if (childCotrol.Controls.Count > 0)
+                setControl(childControl);
+                if (childControl.Controls.Count > 0)
                 {
-                    setAllControls(childCotrol);
+                    setAllControls(childControl);
                 }
             }
         }

@@ -58,7 +58,7 @@ namespace myresources
     {
         public static bool getAutostartInit()
         {
-            bool A = false;
+            bool isAutostart = false;
             Microsoft.Win32.RegistryKey sk1 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run",true);
             object obj = sk1.GetValue(Application.ProductName);
             if (obj != null)
@@ -67,18 +67,18 @@ namespace myresources
                 // is removed and the user told, so this returns false.
                 if (Application.ExecutablePath == (string)obj)
                 {
-                    A = true;
+                    isAutostart = true;
                 }
                 else
                 {
                     // Passing false makes deletion silent when the value is already absent.
                     sk1.DeleteValue(Application.ProductName,false);
                     MessageBox.Show(Application.ProductName + " is moved and Autostart is deleted" + Environment.NewLine + "Please check your Autostart setting (Others menu)", Application.ProductName + " Moved");
-                    A = false;
+                    isAutostart = false;
                 }
             }
             sk1.Close();
-            return A;
+            return isAutostart;
         }
         public static void setAutostartRegistry(bool isAutostart)
         {
