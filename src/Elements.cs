@@ -161,7 +161,7 @@ namespace myresources
                         freeMemoryMB = ramCounter.NextValue();
                         // Used memory as a percentage of the total. For example, total 8000 MB and
                         // free 2000 MB give (8000 - 2000) * 100 / 8000 = 75.
-                        calculatedValue = (int)(((float)totalMemoryMB - freeMemoryMB)  * 100 / (float)totalMemoryMB);
+                        calculatedValue = (int)((totalMemoryMB - freeMemoryMB)  * 100 / totalMemoryMB);
                         break;
                 }
             } catch { }
@@ -610,8 +610,7 @@ namespace myresources
             byte r = (byte)((downloadColor.R + uploadColor.R) / 2);
             byte g = (byte)((downloadColor.G + uploadColor.G) / 2);
             byte b = (byte)((downloadColor.B + uploadColor.B) / 2);
-            byte a = 255;
-            netGraph.Series[2].Color = Color.FromArgb(a, r, g, b);
+            netGraph.Series[2].Color = Color.FromArgb(255, r, g, b);
         }
         /***********************************/
         static public string downUpFormat(double data)

@@ -339,7 +339,7 @@ namespace myresources
             ComputerInfo CI = new ComputerInfo();
             // TotalPhysicalMemory is in bytes, and two divisions by 1024 give MB. Example:
             // 17179869184 bytes gives 16384.
-            Elements.totalMemoryMB = ulong.Parse((CI.TotalPhysicalMemory / 1024 / 1024).ToString());
+            Elements.totalMemoryMB = CI.TotalPhysicalMemory / 1024 / 1024;
         }
         private void InitialiseCPUCounter()
         {

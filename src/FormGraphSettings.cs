@@ -20,12 +20,12 @@ namespace myresources
 
 		private void FormGraphSettings_Load(object sender, EventArgs e)
 		{
-			base.Icon = Properties.Resources.icon128;
-			base.Text = Application.ProductName + " - Graph Settings";
-			base.TopMost = true;
+			Icon = Properties.Resources.icon128;
+			Text = Application.ProductName + " - Graph Settings";
+			TopMost = true;
 			// Theme.Item_MouseEnter finds the group boxes in the form's Tag.
 			Theme.groupboxInit(this, groupBoxes);
-			base.Tag = groupBoxes;
+			Tag = groupBoxes;
 			setTheme();
 			fontSettings();
 			init();
@@ -91,7 +91,7 @@ namespace myresources
 			Elements.downloadColor = pbDownloadColor.BackColor;
 			Elements.uploadColor = pbUploadColor.BackColor;
 			Elements.sumGraphFolder = tbFolder.Text;
-			base.DialogResult = DialogResult.OK;
+			DialogResult = DialogResult.OK;
 		}
 	}
 }

@@ -29,9 +29,9 @@ namespace myresources
 
 		private void FormIconColors_Load(object sender, EventArgs e)
 		{
-			base.Icon = Properties.Resources.icon128;
-			base.Text = Application.ProductName + " - Icon Colors";
-			base.TopMost = true;
+			Icon = Properties.Resources.icon128;
+			Text = Application.ProductName + " - Icon Colors";
+			TopMost = true;
 			pbBracket.BackColor = Color.Transparent;
 			setTheme();
 			init();
@@ -58,8 +58,7 @@ namespace myresources
 		{
 			Theme.setFontSize(this);
 			Font font = Theme.getFont(new Button());
-			RadioButton[] array = rbuttonArray;
-			foreach (RadioButton radioButton in array)
+			foreach (RadioButton radioButton in rbuttonArray)
 			{
 				radioButton.Font = font;
 			}
@@ -98,13 +97,11 @@ namespace myresources
 
 		private void controlArrayInit()
 		{
-			RadioButton[] array = rbuttonArray;
-			foreach (RadioButton radioButton in array)
+			foreach (RadioButton radioButton in rbuttonArray)
 			{
 				radioButton.Click += radioButton_Click;
 			}
-			PictureBox[] array2 = pboxArray;
-			foreach (PictureBox pictureBox in array2)
+			foreach (PictureBox pictureBox in pboxArray)
 			{
 				pictureBox.Click += pictureBox_Click;
 			}
@@ -113,12 +110,12 @@ namespace myresources
 				string text = "Level " + j + Environment.NewLine;
 				// Level j covers j*10 to j*10+9 %, so level 3 is "30 - 39%". The last level is
 				// widened to end at 100.
-				int lastPercent = checked((j + 1) * 10 - 1);
+				int lastPercent = (j + 1) * 10 - 1;
 				if (j == 9)
 				{
 					lastPercent = 100;
 				}
-				string tooltip = text + checked(j * 10) + " - " + lastPercent + "%";
+				string tooltip = text + j * 10 + " - " + lastPercent + "%";
 				toolTip1.SetToolTip(pboxArray[j], tooltip);
 				toolTip1.SetToolTip(rbuttonArray[j], tooltip);
 			}
@@ -212,8 +209,7 @@ namespace myresources
 			pbIconColor.BackColor = Color.FromArgb(Convert.ToInt32(iconArgbHexList[index], 16));
 			pbFrameColor.BackColor = Color.FromArgb(Convert.ToInt32(frameArgbHexList[index], 16));
 			pbFontColor.BackColor = Color.FromArgb(Convert.ToInt32(fontArgbHexList[index], 16));
-			PictureBox[] array = pboxLineArray;
-			foreach (PictureBox pictureBox in array)
+			foreach (PictureBox pictureBox in pboxLineArray)
 			{
 				// All bars are reset to the form colour, then the selected level is marked grey.
 				pictureBox.BackColor = BackColor;
@@ -229,35 +225,29 @@ namespace myresources
 		{
 			PictureBox pictureBox = (PictureBox)sender;
 			int i = 0;
-			checked
+			for (; i < pboxArray.Count(); i++)
 			{
-				for (; i < pboxArray.Count(); i++)
+				if (pboxArray[i].Name == pictureBox.Name)
 				{
-					if (pboxArray[i].Name == pictureBox.Name)
-					{
-						break;
-					}
+					break;
 				}
-				// PerformClick checks the button, so radioButton_Click sees the new level.
-				rbuttonArray[i].Focus();
-				rbuttonArray[i].PerformClick();
 			}
+			// PerformClick checks the button, so radioButton_Click sees the new level.
+			rbuttonArray[i].Focus();
+			rbuttonArray[i].PerformClick();
 		}
 
 		private int getIndex()
 		{
 			int i = 0;
-			checked
+			for (; i < rbuttonArray.Count(); i++)
 			{
-				for (; i < rbuttonArray.Count(); i++)
+				if (rbuttonArray[i].Checked)
 				{
-					if (rbuttonArray[i].Checked)
-					{
-						break;
-					}
+					break;
 				}
-				return i;
 			}
+			return i;
 		}
 
 		private void pboxColor_Click(object sender, EventArgs e)

@@ -333,8 +333,7 @@ namespace myresources
         /// </summary>
         private void chart1_FormatNumber(object sender, FormatNumberEventArgs e)
         {
-            string formatName = e.Format;
-            switch (formatName)
+            switch (e.Format)
             {
                 case "MyAxisX":
                     switch (Elements.currentGraphType)
